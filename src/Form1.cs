@@ -97,17 +97,18 @@ namespace NetWork
 
         public void readData()
         {
-            // This runs on its own thread and only ends when th.Abort is called from the
-            // open/close button or FormClosed.
+            // This runs on its own thread. It ends when the peer closes the connection, or when
+            // th.Abort is called from the open/close button or FormClosed.
             while (true)
             {
                 try
                 {
                     byte[] buffer = new byte[1024];
                     string recvStr = string.Empty;  //分段接受的
-                    // Read blocks until data arrives. It returns 0 once the peer closes, and the
-                    // Substring calls then throw into the empty catch, so the loop spins.
+                    // Read blocks until data arrives. It returns 0 once the peer closes.
                     int recvLen = Stream.Read(buffer, 0, buffer.Length);
+                    if (recvLen == 0)
+                        break;
                     recvStr = Encoding.Unicode.GetString(buffer, 0, recvLen);  //msg
 
                     string totalstr = string.Empty; //拼接
@@ -117,7 +118,10 @@ namespace NetWork
                         totalstr += buffer[i].ToString("X2") + " ";
                     }
 
-                    txtRec.AppendText(totalstr + "\r\n");
+                    this.Invoke(new EventHandler(delegate
+                    {
+                        txtRec.AppendText(totalstr + "\r\n");
+                    }));
 
                     if (izhuantai == 1)
                     {
@@ -633,7 +637,7 @@ namespace NetWork
                 Button btn = sender as Button;
                 if (btn.Text == "打开")
                 {
-                    // A new client is made on each open. Closing aborts the reader thread after
+                    // A new client is made on each open. Closing aborts the reader thread before
                     // the socket is closed.
                     tcpClient = new TcpClient();
                     tcpClient.Connect(IPAddress.Parse(IPTextBox.Text), int.Parse(PortTextBox.Text));
@@ -644,8 +648,8 @@ namespace NetWork
                 }
                 else
                 {
-                    tcpClient.Close();
                     th.Abort();
+                    tcpClient.Close();
                     btn.Text = "打开";
                 }
              }
