@@ -44,12 +44,12 @@ namespace Device
                                 continue;
                             byte cmd = frame[3];
                             byte[] data = frame.Skip(4).Take(frame.Length - 5).ToArray();
-                            byte[] answer = null;
+                            byte[] answer;
                             if (values.ContainsKey(cmd) && data.Length == values[cmd].Length)
                                 answer = Frame(cmd, values[cmd] = data);
                             else if (queries.ContainsKey(cmd) && data.Length == 0)
                                 answer = Frame(queries[cmd], values[queries[cmd]]);
-                            if (answer == null)
+                            else
                                 continue;
                             stream.Write(answer, 0, answer.Length);
                             Console.WriteLine("answer:   " + Hex(answer));
