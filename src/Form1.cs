@@ -37,6 +37,7 @@ namespace NetWork
                 private int ReceiveByte_Cnt = 0;
                 private int SendByte_Cnt = 0;
                 private bool serialPort_Closing = false;
+                private bool serialPort_Listening = false;
 
         public List<byte> BufferData = new List<byte>();
         public Thread thrd = null;
@@ -97,8 +98,9 @@ namespace NetWork
 
         public void readData()
         {
-            // This runs on its own thread. It ends when the peer closes the connection, or when
-            // th.Abort is called from the open/close button or FormClosed.
+            // This runs on its own thread. It ends when the peer closes or resets the connection,
+            // when the link is closed under it, or when th.Abort is called from the open/close
+            // button or FormClosed.
             while (true)
             {
                 try
@@ -161,6 +163,9 @@ namespace NetWork
                 }
                 catch (Exception ex)
                 {
+                    // A reset or closed link fails every later Read as well.
+                    if (ex is IOException || ex is ObjectDisposedException)
+                        break;
                 }
             }
         }
@@ -215,7 +220,12 @@ namespace NetWork
                 }
              else
                 {
+                    // A receive handler may be waiting in Invoke for this thread: let it finish
+                    // before Close, which would wait for it.
+                    serialPort_Closing = true;
+                    while (serialPort_Listening) Application.DoEvents();
                     serialPort1.Close();
+                    serialPort_Closing = false;
                     if (!serialPort1.IsOpen)
                     {
                         btn.Text = "打开";
@@ -240,10 +250,6 @@ namespace NetWork
                 // the null checks below never fire. Bad hex throws FormatException, which the
                 // catch turns into the input-format message.
                 byte[] SendBuffer = HexStringToByte(InputString);
-                // The count grows before the link is checked, so bytes that were not sent because
-                // the port is closed are still counted.
-                SendByte_Cnt += SendBuffer.Length;
-                lblSndCnt.Text = SendByte_Cnt.ToString("D");
 
                 if (bnetcomflag == 1)
                 {
@@ -256,7 +262,10 @@ namespace NetWork
                         if (!serialPort1.IsOpen)
                             MessageBox.Show("串口未打开", "提示");
                         else
+                        {
                             serialPort1.Write(SendBuffer, 0, SendBuffer.Length); 
+                            SendByte_Cnt += SendBuffer.Length;
+                        }
                     }
                 }else
                    if (bnetcomflag == 2)
@@ -268,9 +277,11 @@ namespace NetWork
                        else
                        {
                            Stream.Write(SendBuffer, 0, SendBuffer.Length);
+                           SendByte_Cnt += SendBuffer.Length;
                        }
                    }
-                    
+                // Only bytes that were written are counted.
+                lblSndCnt.Text = SendByte_Cnt.ToString("D");
             }
 
             catch (Exception ex)
@@ -338,6 +349,7 @@ namespace NetWork
 
             try
             {
+                serialPort_Listening = true;
                 String tempstr = string.Empty;
 
                 // The count is read before the UI-thread read, so it covers only the bytes
@@ -401,6 +413,10 @@ namespace NetWork
             {
                 MessageBox.Show("错误：ReceiveData" + ex.Message, "错误");
             }
+            finally
+            {
+                serialPort_Listening = false;
+            }
         }
 
         private void ThreadSavDat(object o)
@@ -420,7 +436,11 @@ namespace NetWork
             // 关闭串口
             if (serialPort1.IsOpen)
             {
+                // Same order as the close in buttonchuanopen_Click.
+                serialPort_Closing = true;
+                while (serialPort_Listening) Application.DoEvents();
                 serialPort1.Close();
+                serialPort_Closing = false;
             }
         }
 
@@ -443,10 +463,10 @@ namespace NetWork
         private void button1_Click(object sender, EventArgs e)
         {
             // The value needs at least one hex digit to reach five bytes. One digit is padded with
-            // a trailing 0.
+            // a leading 0, so "5" is sent as 05 and the checksum follows whole bytes.
             if (maskedTextBoxRSSI.Text.Length>0)
             { 
-          string idata="A5FF033C"+maskedTextBoxRSSI.Text;
+          string idata="A5FF033C"+maskedTextBoxRSSI.Text.PadLeft(2, '0');
                 //计算校验和
                 idata= idata.Replace("0x", "").Replace(" ", "");
                 byte[] SendBuffer = HexStringToByte(idata);
@@ -493,7 +513,9 @@ namespace NetWork
 
         private void buttonsetpindian_Click(object sender, EventArgs e)
         {
-            string idata ="A5FF0333"+maskedTextBoxpindian.Text;
+            if (maskedTextBoxpindian.Text.Length == 0)
+            { MessageBox.Show("错误：请输入数值", "错误"); return; }
+            string idata ="A5FF0333"+maskedTextBoxpindian.Text.PadLeft(2, '0');
             //计算校验和
             idata = idata.Replace("0x", "").Replace(" ", "");
             byte[] SendBuffer = HexStringToByte(idata);
@@ -577,7 +599,9 @@ namespace NetWork
 
         private void buttonsetbeep_Click(object sender, EventArgs e)
         {
-            string idata = "A5FF0335" + maskedTextBoxBeep.Text;
+            if (maskedTextBoxBeep.Text.Length == 0)
+            { MessageBox.Show("错误：请输入数值", "错误"); return; }
+            string idata = "A5FF0335" + maskedTextBoxBeep.Text.PadLeft(2, '0');
             //计算校验和
             idata = idata.Replace("0x", "").Replace(" ", "");
             byte[] SendBuffer = HexStringToByte(idata);
@@ -655,6 +679,9 @@ namespace NetWork
              }
             catch (Exception ex)
             {
+                // A failed open leaves the new client unconnected: release its socket.
+                if (tcpClient != null)
+                    tcpClient.Close();
                 MessageBox.Show(ex.Message, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
@@ -667,8 +694,8 @@ namespace NetWork
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The reader thread is a foreground thread, so it is aborted here to let the process
-            // exit.
-            if (bnetcomflag == 2 && th != null)//网络操作要关闭线程
+            // exit, even when the serial button was pressed after the link was opened.
+            if (th != null)//网络操作要关闭线程
                 th.Abort();
 
             Application.Exit();
