@@ -130,7 +130,7 @@ namespace NetWork
                         // The text holds three characters per byte ("XX "), so Length-6 selects
                         // the second-to-last byte. For example, "A5 FF 03 3C 10 B4 " gives "10". A
                         // reply shorter than two bytes makes Substring throw.
-                        maskedTextBoxRSSI.Text = totalstr.Substring(totalstr.Length - 6, 2);
+                        this.Invoke(new EventHandler(delegate { maskedTextBoxRSSI.Text = totalstr.Substring(totalstr.Length - 6, 2); }));
                     }
 
                     if (izhuantai == 2)
@@ -142,18 +142,18 @@ namespace NetWork
                         istr = istr.Replace(" ", "");
 
                         string aaaaa= ConvertHexToSIntStr(istr);
-                        maskedTextBoxdizhi.Text = aaaaa;
+                        this.Invoke(new EventHandler(delegate { maskedTextBoxdizhi.Text = aaaaa; }));
                     }
 
 
                     if (izhuantai == 3)
                     {
-                        maskedTextBoxpindian.Text = totalstr.Substring(totalstr.Length - 6, 2);
+                        this.Invoke(new EventHandler(delegate { maskedTextBoxpindian.Text = totalstr.Substring(totalstr.Length - 6, 2); }));
                     }
 
                     if (izhuantai == 4)
                     {
-                        maskedTextBoxBeep.Text = totalstr.Substring(totalstr.Length - 6, 2);
+                        this.Invoke(new EventHandler(delegate { maskedTextBoxBeep.Text = totalstr.Substring(totalstr.Length - 6, 2); }));
                     }
 
                     // Only the first chunk after a query is parsed. If Substring throws above,
@@ -383,7 +383,7 @@ namespace NetWork
 
                 if (izhuantai == 1)
                 {
-                    maskedTextBoxRSSI.Text = tempstr.Substring(tempstr.Length - 6, 2);
+                    this.Invoke(new EventHandler(delegate { maskedTextBoxRSSI.Text = tempstr.Substring(tempstr.Length - 6, 2); }));
                 }
 
                 if (izhuantai == 2)
@@ -392,18 +392,18 @@ namespace NetWork
                     istr = istr.Replace(" ", "");
 
                     string aaaaa = ConvertHexToSIntStr(istr);
-                    maskedTextBoxdizhi.Text = aaaaa;
+                    this.Invoke(new EventHandler(delegate { maskedTextBoxdizhi.Text = aaaaa; }));
                 }
 
 
                 if (izhuantai == 3)
                 {
-                    maskedTextBoxpindian.Text = tempstr.Substring(tempstr.Length - 6, 2);
+                    this.Invoke(new EventHandler(delegate { maskedTextBoxpindian.Text = tempstr.Substring(tempstr.Length - 6, 2); }));
                 }
 
                 if (izhuantai == 4)
                 {
-                    maskedTextBoxBeep.Text = tempstr.Substring(tempstr.Length - 6, 2);
+                    this.Invoke(new EventHandler(delegate { maskedTextBoxBeep.Text = tempstr.Substring(tempstr.Length - 6, 2); }));
                 }
                 // Same reset rule as in readData. An exception above shows a message box and
                 // leaves the query state set.
@@ -469,6 +469,8 @@ namespace NetWork
           string idata="A5FF033C"+maskedTextBoxRSSI.Text.PadLeft(2, '0');
                 //计算校验和
                 idata= idata.Replace("0x", "").Replace(" ", "");
+                if (!Regex.IsMatch(idata, "^[0-9A-Fa-f]+$"))
+                { MessageBox.Show("错误：请输入数值", "错误"); return; }
                 byte[] SendBuffer = HexStringToByte(idata);
                 int sum = 0;
                 // Checksum: add the first five bytes, reduce mod 256, then negate, so the whole
@@ -518,6 +520,8 @@ namespace NetWork
             string idata ="A5FF0333"+maskedTextBoxpindian.Text.PadLeft(2, '0');
             //计算校验和
             idata = idata.Replace("0x", "").Replace(" ", "");
+            if (!Regex.IsMatch(idata, "^[0-9A-Fa-f]+$"))
+            { MessageBox.Show("错误：请输入数值", "错误"); return; }
             byte[] SendBuffer = HexStringToByte(idata);
             int sum = 0;
             for (int i = 0; i < 5; i++)
@@ -547,8 +551,10 @@ namespace NetWork
             {
                 string rtstr2 = "";
 
-                // int.Parse has no catch here, so non-numeric text throws out of the handler.
-                int ie = int.Parse(maskedTextBoxdizhi.Text);
+                // Text that is not a decimal number gets the same message as an empty box.
+                int ie;
+                if (!int.TryParse(maskedTextBoxdizhi.Text, out ie))
+                { MessageBox.Show("错误：请输入地址", "错误"); return; }
                 //取低位
                 byte[] values2 = BitConverter.GetBytes(ie).Reverse().ToArray();
                 string rtstr = "";
@@ -604,6 +610,8 @@ namespace NetWork
             string idata = "A5FF0335" + maskedTextBoxBeep.Text.PadLeft(2, '0');
             //计算校验和
             idata = idata.Replace("0x", "").Replace(" ", "");
+            if (!Regex.IsMatch(idata, "^[0-9A-Fa-f]+$"))
+            { MessageBox.Show("错误：请输入数值", "错误"); return; }
             byte[] SendBuffer = HexStringToByte(idata);
             int sum = 0;
             for (int i = 0; i < 5; i++)
