@@ -515,12 +515,10 @@ namespace NetWork
 
         private void buttonsetpindian_Click(object sender, EventArgs e)
         {
-            if (maskedTextBoxpindian.Text.Length == 0)
-            { MessageBox.Show("错误：请输入数值", "错误"); return; }
             string idata ="A5FF0333"+maskedTextBoxpindian.Text.PadLeft(2, '0');
             //计算校验和
             idata = idata.Replace("0x", "").Replace(" ", "");
-            if (!Regex.IsMatch(idata, "^[0-9A-Fa-f]+$"))
+            if (maskedTextBoxpindian.Text.Length == 0 || !Regex.IsMatch(idata, "^[0-9A-Fa-f]+$"))
             { MessageBox.Show("错误：请输入数值", "错误"); return; }
             byte[] SendBuffer = HexStringToByte(idata);
             int sum = 0;
@@ -605,12 +603,10 @@ namespace NetWork
 
         private void buttonsetbeep_Click(object sender, EventArgs e)
         {
-            if (maskedTextBoxBeep.Text.Length == 0)
-            { MessageBox.Show("错误：请输入数值", "错误"); return; }
             string idata = "A5FF0335" + maskedTextBoxBeep.Text.PadLeft(2, '0');
             //计算校验和
             idata = idata.Replace("0x", "").Replace(" ", "");
-            if (!Regex.IsMatch(idata, "^[0-9A-Fa-f]+$"))
+            if (maskedTextBoxBeep.Text.Length == 0 || !Regex.IsMatch(idata, "^[0-9A-Fa-f]+$"))
             { MessageBox.Show("错误：请输入数值", "错误"); return; }
             byte[] SendBuffer = HexStringToByte(idata);
             int sum = 0;
