@@ -59,7 +59,7 @@ namespace NetWork
             this.buttonchapindian = new System.Windows.Forms.Button();
             this.buttonsetaddress = new System.Windows.Forms.Button();
             this.buttonchaaddress = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonsetrssi = new System.Windows.Forms.Button();
             this.lblSndCnt = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
@@ -271,7 +271,7 @@ namespace NetWork
             this.groupBox4.Controls.Add(this.buttonchapindian);
             this.groupBox4.Controls.Add(this.buttonsetaddress);
             this.groupBox4.Controls.Add(this.buttonchaaddress);
-            this.groupBox4.Controls.Add(this.button1);
+            this.groupBox4.Controls.Add(this.buttonsetrssi);
             this.groupBox4.Controls.Add(this.buttonsearch);
             this.groupBox4.Controls.Add(this.maskedTextBoxpindian);
             this.groupBox4.Controls.Add(this.maskedTextBoxdizhi);
@@ -365,15 +365,15 @@ namespace NetWork
             this.buttonchaaddress.UseVisualStyleBackColor = true;
             this.buttonchaaddress.Click += new System.EventHandler(this.buttonchaaddress_Click);
             // 
-            // button1
+            // buttonsetrssi
             // 
-            this.button1.Location = new System.Drawing.Point(311, 30);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(130, 23);
-            this.button1.TabIndex = 29;
-            this.button1.Text = "设置RSSI信号强度";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.buttonsetrssi.Location = new System.Drawing.Point(311, 30);
+            this.buttonsetrssi.Name = "buttonsetrssi";
+            this.buttonsetrssi.Size = new System.Drawing.Size(130, 23);
+            this.buttonsetrssi.TabIndex = 29;
+            this.buttonsetrssi.Text = "设置RSSI信号强度";
+            this.buttonsetrssi.UseVisualStyleBackColor = true;
+            this.buttonsetrssi.Click += new System.EventHandler(this.buttonsetrssi_Click);
             // 
             // lblSndCnt
             // 
@@ -530,7 +530,7 @@ namespace NetWork
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label lblRcvCnt;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonsetrssi;
         private System.Windows.Forms.Button buttonsetbeep;
         private System.Windows.Forms.Button buttonchabeep;
         private System.Windows.Forms.Button buttonsetpindian;

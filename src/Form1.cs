@@ -460,7 +460,7 @@ namespace NetWork
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonsetrssi_Click(object sender, EventArgs e)
         {
             // The value needs at least one hex digit to reach five bytes. One digit is padded with
             // a leading 0, so "5" is sent as 05 and the checksum follows whole bytes.

@@ -196,7 +196,7 @@ namespace NetWork.Tests
         }
 
         [Theory]
-        [InlineData("button1", "buttonsearch", "maskedTextBoxRSSI", "2A", "A5FF033C2AF3", "A5 FF 03 3C 2A F3 ")]
+        [InlineData("buttonsetrssi", "buttonsearch", "maskedTextBoxRSSI", "2A", "A5FF033C2AF3", "A5 FF 03 3C 2A F3 ")]
         [InlineData("buttonsetaddress", "buttonchaaddress", "maskedTextBoxdizhi", "4660", "A5FF04311234E1", "A5 FF 04 31 12 34 E1 ")]
         [InlineData("buttonsetbeep", "buttonchabeep", "maskedTextBoxBeep", "01", "A5FF03350123", "A5 FF 03 35 01 23 ")]
         public void SetThenQuery_ModuleHoldsTheValue(string set, string query, string box, string value, string frame, string echo)
