@@ -141,8 +141,8 @@ namespace NetWork
                         string istr = totalstr.Substring(totalstr.Length - 10, 6);
                         istr = istr.Replace(" ", "");
 
-                        string aaaaa= ConvertHexToSIntStr(istr);
-                        this.Invoke(new EventHandler(delegate { maskedTextBoxdizhi.Text = aaaaa; }));
+                        string address= ConvertHexToSIntStr(istr);
+                        this.Invoke(new EventHandler(delegate { maskedTextBoxdizhi.Text = address; }));
                     }
 
 
@@ -391,8 +391,8 @@ namespace NetWork
                     string istr = tempstr.Substring(tempstr.Length - 10, 6);
                     istr = istr.Replace(" ", "");
 
-                    string aaaaa = ConvertHexToSIntStr(istr);
-                    this.Invoke(new EventHandler(delegate { maskedTextBoxdizhi.Text = aaaaa; }));
+                    string address = ConvertHexToSIntStr(istr);
+                    this.Invoke(new EventHandler(delegate { maskedTextBoxdizhi.Text = address; }));
                 }
 
 
@@ -550,11 +550,11 @@ namespace NetWork
                 string rtstr2 = "";
 
                 // Text that is not a decimal number gets the same message as an empty box.
-                int ie;
-                if (!int.TryParse(maskedTextBoxdizhi.Text, out ie))
+                int address;
+                if (!int.TryParse(maskedTextBoxdizhi.Text, out address))
                 { MessageBox.Show("错误：请输入地址", "错误"); return; }
                 //取低位
-                byte[] values2 = BitConverter.GetBytes(ie).Reverse().ToArray();
+                byte[] values2 = BitConverter.GetBytes(address).Reverse().ToArray();
                 string rtstr = "";
                 foreach (byte b in values2)
                     rtstr += b.ToString("X2");
