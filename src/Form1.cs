@@ -106,12 +106,10 @@ namespace NetWork
                 try
                 {
                     byte[] buffer = new byte[1024];
-                    string recvStr = string.Empty;  //分段接受的
                     // Read blocks until data arrives. It returns 0 once the peer closes.
                     int recvLen = Stream.Read(buffer, 0, buffer.Length);
                     if (recvLen == 0)
                         break;
-                    recvStr = Encoding.Unicode.GetString(buffer, 0, recvLen);  //msg
 
                     string totalstr = string.Empty; //拼接
                     //显示出来
@@ -489,8 +487,7 @@ namespace NetWork
                 string rtstr = "";
                 foreach (byte b in values)
                     rtstr += b.ToString("X2");
-                string m = rtstr;
-            idata+=m.Substring(m.Length - 2, 2);
+            idata+=rtstr.Substring(rtstr.Length - 2, 2);
            
             
             txtSend.Text = idata;
@@ -534,8 +531,7 @@ namespace NetWork
             string rtstr = "";
             foreach (byte b in values)
                 rtstr += b.ToString("X2");
-            string m = rtstr;
-            idata += m.Substring(m.Length - 2, 2);
+            idata += rtstr.Substring(rtstr.Length - 2, 2);
 
 
             txtSend.Text = idata;
@@ -583,8 +579,7 @@ namespace NetWork
                rtstr = "";
                 foreach (byte b in values)
                     rtstr += b.ToString("X2");
-                string m = rtstr;
-                idata += m.Substring(m.Length - 2, 2);
+                idata += rtstr.Substring(rtstr.Length - 2, 2);
 
 
                 txtSend.Text = idata;
@@ -622,8 +617,7 @@ namespace NetWork
             string rtstr = "";
             foreach (byte b in values)
                 rtstr += b.ToString("X2");
-            string m = rtstr;
-            idata += m.Substring(m.Length - 2, 2);
+            idata += rtstr.Substring(rtstr.Length - 2, 2);
 
 
             txtSend.Text = idata;
@@ -651,9 +645,8 @@ namespace NetWork
             string rtstr = "";
             foreach (byte b in values)
                 rtstr += b.ToString("X2");
-            string m = rtstr;
             // The checksum replaces idata here and is not sent.
-            idata = m.Substring(m.Length - 2, 2);
+            idata = rtstr.Substring(rtstr.Length - 2, 2);
         }
 
         private void button_NetOpen_Click(object sender, EventArgs e)
