@@ -218,12 +218,7 @@ namespace NetWork
                 }
              else
                 {
-                    // A receive handler may be waiting in Invoke for this thread: let it finish
-                    // before Close, which would wait for it.
-                    serialPort_Closing = true;
-                    while (serialPort_Listening) Application.DoEvents();
-                    serialPort1.Close();
-                    serialPort_Closing = false;
+                    buttonchuanclose_Click(sender, e);
                     if (!serialPort1.IsOpen)
                     {
                         btn.Text = "打开";
@@ -434,7 +429,8 @@ namespace NetWork
             // 关闭串口
             if (serialPort1.IsOpen)
             {
-                // Same order as the close in buttonchuanopen_Click.
+                // A receive handler may be waiting in Invoke for this thread: let it finish
+                // before Close, which would wait for it.
                 serialPort_Closing = true;
                 while (serialPort_Listening) Application.DoEvents();
                 serialPort1.Close();
